@@ -78,11 +78,6 @@ static int fails(engine_object *self, const char *entry, int64_t *error)
     {
         return 0;
     }
-    if (make_exception == NULL)
-    {
-        fprintf(stderr, "engine: %s got a null object before NativeEngine.Start()\n", entry);
-        abort();
-    }
     char message[128];
     snprintf(message, sizeof message, "%s: the native object is null.", entry);
     *error = make_exception(message);
