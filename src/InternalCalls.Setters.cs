@@ -25,7 +25,7 @@ public static partial class InternalCalls
         // before any native call is made. A null self does not throw; it sends IntPtr.Zero, so how
         // a missing target is handled is left to the native side. m_CachedPtr is read at call
         // time, so it reflects whatever native object self is bound to at that moment.
-        InternalCalls.PInvokeCalls.CharacterController_Set_Custom_PropSkinWidth((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.CharacterController_Set_Custom_PropSkinWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         // Only a non-zero handle carries an exception. On zero the method returns with nothing to
         // release.
@@ -53,7 +53,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.CharacterController_Set_Custom_PropMinMoveDistance((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.CharacterController_Set_Custom_PropMinMoveDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -72,7 +72,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropRotation((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropRotation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -91,7 +91,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_MoveRotation((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), angle, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_MoveRotation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, angle, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -109,7 +109,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropAngularVelocity((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropAngularVelocity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -128,7 +128,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropMass((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropMass(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -146,7 +146,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropInertia((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropInertia(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -164,7 +164,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropDrag((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -182,7 +182,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropAngularDrag((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropAngularDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -201,7 +201,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropGravityScale((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.Rigidbody2D_Set_Custom_PropGravityScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -219,7 +219,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.CircleCollider2D_Set_Custom_PropRadius((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.CircleCollider2D_Set_Custom_PropRadius(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -238,7 +238,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.BoxCollider2D_Set_Custom_PropEdgeRadius((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.BoxCollider2D_Set_Custom_PropEdgeRadius(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -257,7 +257,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.EdgeCollider2D_Set_Custom_PropEdgeRadius((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.EdgeCollider2D_Set_Custom_PropEdgeRadius(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -275,7 +275,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.CompositeCollider2D_Set_Custom_PropVertexDistance((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.CompositeCollider2D_Set_Custom_PropVertexDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -293,7 +293,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.CompositeCollider2D_Set_Custom_PropEdgeRadius((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.CompositeCollider2D_Set_Custom_PropEdgeRadius(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -312,7 +312,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.Joint2D_Set_Custom_PropBreakForce((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.Joint2D_Set_Custom_PropBreakForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -330,7 +330,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.Joint2D_Set_Custom_PropBreakTorque((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.Joint2D_Set_Custom_PropBreakTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -348,7 +348,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.SpringJoint2D_Set_Custom_PropDistance((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.SpringJoint2D_Set_Custom_PropDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -366,7 +366,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.SpringJoint2D_Set_Custom_PropDampingRatio((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.SpringJoint2D_Set_Custom_PropDampingRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -384,7 +384,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.SpringJoint2D_Set_Custom_PropFrequency((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.SpringJoint2D_Set_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -402,7 +402,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.DistanceJoint2D_Set_Custom_PropDistance((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.DistanceJoint2D_Set_Custom_PropDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -420,7 +420,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.FrictionJoint2D_Set_Custom_PropMaxForce((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.FrictionJoint2D_Set_Custom_PropMaxForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -438,7 +438,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.FrictionJoint2D_Set_Custom_PropMaxTorque((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.FrictionJoint2D_Set_Custom_PropMaxTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -456,7 +456,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.RelativeJoint2D_Set_Custom_PropMaxForce((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.RelativeJoint2D_Set_Custom_PropMaxForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -474,7 +474,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.RelativeJoint2D_Set_Custom_PropMaxTorque((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.RelativeJoint2D_Set_Custom_PropMaxTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -492,7 +492,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.RelativeJoint2D_Set_Custom_PropCorrectionScale((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.RelativeJoint2D_Set_Custom_PropCorrectionScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -510,7 +510,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.RelativeJoint2D_Set_Custom_PropAngularOffset((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.RelativeJoint2D_Set_Custom_PropAngularOffset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -528,7 +528,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.SliderJoint2D_Set_Custom_PropAngle((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.SliderJoint2D_Set_Custom_PropAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -546,7 +546,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.TargetJoint2D_Set_Custom_PropMaxForce((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.TargetJoint2D_Set_Custom_PropMaxForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -564,7 +564,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.TargetJoint2D_Set_Custom_PropDampingRatio((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.TargetJoint2D_Set_Custom_PropDampingRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -582,7 +582,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.TargetJoint2D_Set_Custom_PropFrequency((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.TargetJoint2D_Set_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -600,7 +600,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.FixedJoint2D_Set_Custom_PropDampingRatio((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.FixedJoint2D_Set_Custom_PropDampingRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -618,7 +618,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.FixedJoint2D_Set_Custom_PropFrequency((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.FixedJoint2D_Set_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -637,7 +637,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.PhysicsMaterial2D_Set_Custom_PropBounciness((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.PhysicsMaterial2D_Set_Custom_PropBounciness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -655,7 +655,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.PhysicsMaterial2D_Set_Custom_PropFriction((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.PhysicsMaterial2D_Set_Custom_PropFriction(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -673,7 +673,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.ConstantForce2D_Set_Custom_PropTorque((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.ConstantForce2D_Set_Custom_PropTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -691,7 +691,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.AreaEffector2D_Set_Custom_PropForceAngle((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.AreaEffector2D_Set_Custom_PropForceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -709,7 +709,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.AreaEffector2D_Set_Custom_PropForceMagnitude((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.AreaEffector2D_Set_Custom_PropForceMagnitude(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -727,7 +727,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.AreaEffector2D_Set_Custom_PropForceVariation((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.AreaEffector2D_Set_Custom_PropForceVariation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -745,7 +745,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.AreaEffector2D_Set_Custom_PropDrag((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.AreaEffector2D_Set_Custom_PropDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -763,7 +763,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.AreaEffector2D_Set_Custom_PropAngularDrag((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.AreaEffector2D_Set_Custom_PropAngularDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -781,7 +781,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropSurfaceLevel((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropSurfaceLevel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -799,7 +799,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropDensity((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropDensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -817,7 +817,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropLinearDrag((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropLinearDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -835,7 +835,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropAngularDrag((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropAngularDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -853,7 +853,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropFlowAngle((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropFlowAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -871,7 +871,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropFlowMagnitude((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropFlowMagnitude(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -889,7 +889,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropFlowVariation((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.BuoyancyEffector2D_Set_Custom_PropFlowVariation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -907,7 +907,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.PointEffector2D_Set_Custom_PropForceMagnitude((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.PointEffector2D_Set_Custom_PropForceMagnitude(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -925,7 +925,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.PointEffector2D_Set_Custom_PropForceVariation((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.PointEffector2D_Set_Custom_PropForceVariation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -943,7 +943,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.PointEffector2D_Set_Custom_PropDistanceScale((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.PointEffector2D_Set_Custom_PropDistanceScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -961,7 +961,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.PointEffector2D_Set_Custom_PropDrag((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.PointEffector2D_Set_Custom_PropDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -979,7 +979,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.PointEffector2D_Set_Custom_PropAngularDrag((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.PointEffector2D_Set_Custom_PropAngularDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
@@ -998,7 +998,7 @@ public static partial class InternalCalls
     {
         Exception outException = null;
         long exceptionGCHandle;
-        InternalCalls.PInvokeCalls.PlatformEffector2D_Set_Custom_PropSurfaceArc((IntPtr)(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero), paramValue, out exceptionGCHandle);
+        InternalCalls.PInvokeCalls.PlatformEffector2D_Set_Custom_PropSurfaceArc(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exceptionGCHandle);
 
         if (exceptionGCHandle != 0L)
         {
