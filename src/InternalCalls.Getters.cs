@@ -18,33 +18,33 @@ namespace UnityEngineProxy
         {
             // No initializer is needed, because the out parameter guarantees the native call
             // assigns this before it is read.
-            long externalException;
+            long exceptionGCHandle;
             // A null self is not rejected here. It is passed to the engine as IntPtr.Zero, so an
-            // error for a missing object comes back through externalException rather than as a
+            // error for a missing object comes back through exceptionGCHandle rather than as a
             // NullReferenceException in this method. A non-null self that is not a
             // UnityEngine.Object fails the cast with InvalidCastException before the native call
             // is made.
-            var __retVal = PInvokeCalls.CompositeCollider2D_Get_Custom_PropVertexDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
+            var retVal = PInvokeCalls.CompositeCollider2D_Get_Custom_PropVertexDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
             // Zero means the engine reported no error. This check must stay ahead of the return:
-            // on the error path __retVal is discarded and never reaches the caller.
-            if (externalException != 0)
+            // on the error path retVal is discarded and never reaches the caller.
+            if (exceptionGCHandle != 0)
             {
                 // A nonzero value is a handle to a managed object that the native side kept alive.
                 // The cast assumes that object is an Exception. If it is anything else, the cast
                 // throws InvalidCastException, the free on the next line is skipped, and the
                 // handle stays retained.
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
                 // The handle must be resolved on the line above before it is freed here, or there
                 // would be nothing left to rethrow. It also has to be freed before the throw: once
                 // the throw runs, nothing after it in this method executes, so a handle freed
                 // later would stay retained. On this path each handle is freed exactly once.
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
                 // Throwing this object here means its managed stack trace starts in this wrapper.
-                throw __externalException;
+                throw outException;
             }
-            // Reached only when externalException is zero. The float is returned exactly as the
+            // Reached only when exceptionGCHandle is zero. The float is returned exactly as the
             // engine gave it, with no clamping, rounding or unit conversion.
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -54,15 +54,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float CompositeCollider2D_Get_Custom_PropEdgeRadius(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.CompositeCollider2D_Get_Custom_PropEdgeRadius(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.CompositeCollider2D_Get_Custom_PropEdgeRadius(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -72,15 +72,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float Joint2D_Get_Custom_PropBreakForce(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.Joint2D_Get_Custom_PropBreakForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.Joint2D_Get_Custom_PropBreakForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -89,15 +89,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float Joint2D_Get_Custom_PropBreakTorque(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.Joint2D_Get_Custom_PropBreakTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.Joint2D_Get_Custom_PropBreakTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -107,15 +107,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float SpringJoint2D_Get_Custom_PropDistance(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.SpringJoint2D_Get_Custom_PropDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.SpringJoint2D_Get_Custom_PropDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -124,15 +124,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float SpringJoint2D_Get_Custom_PropDampingRatio(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.SpringJoint2D_Get_Custom_PropDampingRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.SpringJoint2D_Get_Custom_PropDampingRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -141,15 +141,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float SpringJoint2D_Get_Custom_PropFrequency(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.SpringJoint2D_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.SpringJoint2D_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -158,15 +158,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float DistanceJoint2D_Get_Custom_PropDistance(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.DistanceJoint2D_Get_Custom_PropDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.DistanceJoint2D_Get_Custom_PropDistance(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -176,15 +176,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float FrictionJoint2D_Get_Custom_PropMaxForce(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.FrictionJoint2D_Get_Custom_PropMaxForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.FrictionJoint2D_Get_Custom_PropMaxForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -193,15 +193,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float FrictionJoint2D_Get_Custom_PropMaxTorque(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.FrictionJoint2D_Get_Custom_PropMaxTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.FrictionJoint2D_Get_Custom_PropMaxTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -210,15 +210,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float HingeJoint2D_Get_Custom_PropReferenceAngle(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.HingeJoint2D_Get_Custom_PropReferenceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.HingeJoint2D_Get_Custom_PropReferenceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -228,15 +228,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float HingeJoint2D_Get_Custom_PropJointAngle(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.HingeJoint2D_Get_Custom_PropJointAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.HingeJoint2D_Get_Custom_PropJointAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -244,15 +244,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float HingeJoint2D_Get_Custom_PropJointSpeed(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.HingeJoint2D_Get_Custom_PropJointSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.HingeJoint2D_Get_Custom_PropJointSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -261,15 +261,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float RelativeJoint2D_Get_Custom_PropMaxForce(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.RelativeJoint2D_Get_Custom_PropMaxForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.RelativeJoint2D_Get_Custom_PropMaxForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -278,15 +278,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float RelativeJoint2D_Get_Custom_PropMaxTorque(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.RelativeJoint2D_Get_Custom_PropMaxTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.RelativeJoint2D_Get_Custom_PropMaxTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -295,15 +295,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float RelativeJoint2D_Get_Custom_PropCorrectionScale(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.RelativeJoint2D_Get_Custom_PropCorrectionScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.RelativeJoint2D_Get_Custom_PropCorrectionScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -312,15 +312,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float RelativeJoint2D_Get_Custom_PropAngularOffset(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.RelativeJoint2D_Get_Custom_PropAngularOffset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.RelativeJoint2D_Get_Custom_PropAngularOffset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -329,15 +329,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float SliderJoint2D_Get_Custom_PropAngle(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.SliderJoint2D_Get_Custom_PropAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.SliderJoint2D_Get_Custom_PropAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -346,15 +346,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float SliderJoint2D_Get_Custom_PropReferenceAngle(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.SliderJoint2D_Get_Custom_PropReferenceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.SliderJoint2D_Get_Custom_PropReferenceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -363,15 +363,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float SliderJoint2D_Get_Custom_PropJointTranslation(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.SliderJoint2D_Get_Custom_PropJointTranslation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.SliderJoint2D_Get_Custom_PropJointTranslation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -380,15 +380,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float SliderJoint2D_Get_Custom_PropJointSpeed(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.SliderJoint2D_Get_Custom_PropJointSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.SliderJoint2D_Get_Custom_PropJointSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -397,15 +397,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float TargetJoint2D_Get_Custom_PropMaxForce(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.TargetJoint2D_Get_Custom_PropMaxForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.TargetJoint2D_Get_Custom_PropMaxForce(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -414,15 +414,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float TargetJoint2D_Get_Custom_PropDampingRatio(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.TargetJoint2D_Get_Custom_PropDampingRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.TargetJoint2D_Get_Custom_PropDampingRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -431,15 +431,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float TargetJoint2D_Get_Custom_PropFrequency(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.TargetJoint2D_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.TargetJoint2D_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -448,15 +448,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float FixedJoint2D_Get_Custom_PropDampingRatio(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.FixedJoint2D_Get_Custom_PropDampingRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.FixedJoint2D_Get_Custom_PropDampingRatio(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -465,15 +465,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float FixedJoint2D_Get_Custom_PropFrequency(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.FixedJoint2D_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.FixedJoint2D_Get_Custom_PropFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -481,15 +481,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float FixedJoint2D_Get_Custom_PropReferenceAngle(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.FixedJoint2D_Get_Custom_PropReferenceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.FixedJoint2D_Get_Custom_PropReferenceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -498,15 +498,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float WheelJoint2D_Get_Custom_PropJointTranslation(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointTranslation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointTranslation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -515,15 +515,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float WheelJoint2D_Get_Custom_PropJointLinearSpeed(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointLinearSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointLinearSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -532,15 +532,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float WheelJoint2D_Get_Custom_PropJointSpeed(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointSpeed(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -548,15 +548,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float WheelJoint2D_Get_Custom_PropJointAngle(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.WheelJoint2D_Get_Custom_PropJointAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -565,15 +565,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float PhysicsMaterial2D_Get_Custom_PropBounciness(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.PhysicsMaterial2D_Get_Custom_PropBounciness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.PhysicsMaterial2D_Get_Custom_PropBounciness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -582,15 +582,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float PhysicsMaterial2D_Get_Custom_PropFriction(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.PhysicsMaterial2D_Get_Custom_PropFriction(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.PhysicsMaterial2D_Get_Custom_PropFriction(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -598,15 +598,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float ConstantForce2D_Get_Custom_PropTorque(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.ConstantForce2D_Get_Custom_PropTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.ConstantForce2D_Get_Custom_PropTorque(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -615,15 +615,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float AreaEffector2D_Get_Custom_PropForceAngle(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.AreaEffector2D_Get_Custom_PropForceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.AreaEffector2D_Get_Custom_PropForceAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -632,15 +632,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float AreaEffector2D_Get_Custom_PropForceMagnitude(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.AreaEffector2D_Get_Custom_PropForceMagnitude(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.AreaEffector2D_Get_Custom_PropForceMagnitude(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -649,15 +649,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float AreaEffector2D_Get_Custom_PropForceVariation(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.AreaEffector2D_Get_Custom_PropForceVariation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.AreaEffector2D_Get_Custom_PropForceVariation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -666,15 +666,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float AreaEffector2D_Get_Custom_PropDrag(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.AreaEffector2D_Get_Custom_PropDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.AreaEffector2D_Get_Custom_PropDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -683,15 +683,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float AreaEffector2D_Get_Custom_PropAngularDrag(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.AreaEffector2D_Get_Custom_PropAngularDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.AreaEffector2D_Get_Custom_PropAngularDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -700,15 +700,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float BuoyancyEffector2D_Get_Custom_PropSurfaceLevel(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropSurfaceLevel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropSurfaceLevel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -717,15 +717,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float BuoyancyEffector2D_Get_Custom_PropDensity(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropDensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropDensity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -734,15 +734,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float BuoyancyEffector2D_Get_Custom_PropLinearDrag(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropLinearDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropLinearDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -751,15 +751,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float BuoyancyEffector2D_Get_Custom_PropAngularDrag(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropAngularDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropAngularDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -767,15 +767,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float BuoyancyEffector2D_Get_Custom_PropFlowAngle(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropFlowAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropFlowAngle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -783,15 +783,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float BuoyancyEffector2D_Get_Custom_PropFlowMagnitude(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropFlowMagnitude(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropFlowMagnitude(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -799,15 +799,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float BuoyancyEffector2D_Get_Custom_PropFlowVariation(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropFlowVariation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.BuoyancyEffector2D_Get_Custom_PropFlowVariation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -816,15 +816,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float PointEffector2D_Get_Custom_PropForceMagnitude(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.PointEffector2D_Get_Custom_PropForceMagnitude(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.PointEffector2D_Get_Custom_PropForceMagnitude(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -832,15 +832,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float PointEffector2D_Get_Custom_PropForceVariation(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.PointEffector2D_Get_Custom_PropForceVariation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.PointEffector2D_Get_Custom_PropForceVariation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -848,15 +848,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float PointEffector2D_Get_Custom_PropDistanceScale(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.PointEffector2D_Get_Custom_PropDistanceScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.PointEffector2D_Get_Custom_PropDistanceScale(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -864,15 +864,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float PointEffector2D_Get_Custom_PropDrag(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.PointEffector2D_Get_Custom_PropDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.PointEffector2D_Get_Custom_PropDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -881,15 +881,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float PointEffector2D_Get_Custom_PropAngularDrag(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.PointEffector2D_Get_Custom_PropAngularDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.PointEffector2D_Get_Custom_PropAngularDrag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -897,15 +897,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float PlatformEffector2D_Get_Custom_PropSurfaceArc(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.PlatformEffector2D_Get_Custom_PropSurfaceArc(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.PlatformEffector2D_Get_Custom_PropSurfaceArc(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -914,15 +914,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float PlatformEffector2D_Get_Custom_PropSideArc(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.PlatformEffector2D_Get_Custom_PropSideArc(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.PlatformEffector2D_Get_Custom_PropSideArc(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
 
         /// <summary>
@@ -930,15 +930,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static float PlatformEffector2D_Get_Custom_PropRotationalOffset(object self)
         {
-            long externalException;
-            var __retVal = PInvokeCalls.PlatformEffector2D_Get_Custom_PropRotationalOffset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out externalException);
-            if (externalException != 0)
+            long exceptionGCHandle;
+            var retVal = PInvokeCalls.PlatformEffector2D_Get_Custom_PropRotationalOffset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero, out exceptionGCHandle);
+            if (exceptionGCHandle != 0)
             {
-                var __externalException = (Exception) GCHandledObjects.GCHandleToObject(externalException);
-                GCHandledObjects.FreeRetainedGCHandledObject(externalException);
-                throw __externalException;
+                var outException = (Exception) GCHandledObjects.GCHandleToObject(exceptionGCHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandle);
+                throw outException;
             }
-            return __retVal;
+            return retVal;
         }
     }
 }

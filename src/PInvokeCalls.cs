@@ -18,166 +18,166 @@ namespace UnityEngineProxy
             private const string EngineLibrary = "engine";
 
             [DllImport(EngineLibrary)]
-            public static extern float CompositeCollider2D_Get_Custom_PropVertexDistance(IntPtr self, out long externalException);
+            public static extern float CompositeCollider2D_Get_Custom_PropVertexDistance(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float CompositeCollider2D_Get_Custom_PropEdgeRadius(IntPtr self, out long externalException);
+            public static extern float CompositeCollider2D_Get_Custom_PropEdgeRadius(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float Joint2D_Get_Custom_PropBreakForce(IntPtr self, out long externalException);
+            public static extern float Joint2D_Get_Custom_PropBreakForce(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float Joint2D_Get_Custom_PropBreakTorque(IntPtr self, out long externalException);
+            public static extern float Joint2D_Get_Custom_PropBreakTorque(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float SpringJoint2D_Get_Custom_PropDistance(IntPtr self, out long externalException);
+            public static extern float SpringJoint2D_Get_Custom_PropDistance(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float SpringJoint2D_Get_Custom_PropDampingRatio(IntPtr self, out long externalException);
+            public static extern float SpringJoint2D_Get_Custom_PropDampingRatio(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float SpringJoint2D_Get_Custom_PropFrequency(IntPtr self, out long externalException);
+            public static extern float SpringJoint2D_Get_Custom_PropFrequency(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float DistanceJoint2D_Get_Custom_PropDistance(IntPtr self, out long externalException);
+            public static extern float DistanceJoint2D_Get_Custom_PropDistance(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float FrictionJoint2D_Get_Custom_PropMaxForce(IntPtr self, out long externalException);
+            public static extern float FrictionJoint2D_Get_Custom_PropMaxForce(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float FrictionJoint2D_Get_Custom_PropMaxTorque(IntPtr self, out long externalException);
+            public static extern float FrictionJoint2D_Get_Custom_PropMaxTorque(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float HingeJoint2D_Get_Custom_PropReferenceAngle(IntPtr self, out long externalException);
+            public static extern float HingeJoint2D_Get_Custom_PropReferenceAngle(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float HingeJoint2D_Get_Custom_PropJointAngle(IntPtr self, out long externalException);
+            public static extern float HingeJoint2D_Get_Custom_PropJointAngle(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float HingeJoint2D_Get_Custom_PropJointSpeed(IntPtr self, out long externalException);
+            public static extern float HingeJoint2D_Get_Custom_PropJointSpeed(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float RelativeJoint2D_Get_Custom_PropMaxForce(IntPtr self, out long externalException);
+            public static extern float RelativeJoint2D_Get_Custom_PropMaxForce(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float RelativeJoint2D_Get_Custom_PropMaxTorque(IntPtr self, out long externalException);
+            public static extern float RelativeJoint2D_Get_Custom_PropMaxTorque(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float RelativeJoint2D_Get_Custom_PropCorrectionScale(IntPtr self, out long externalException);
+            public static extern float RelativeJoint2D_Get_Custom_PropCorrectionScale(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float RelativeJoint2D_Get_Custom_PropAngularOffset(IntPtr self, out long externalException);
+            public static extern float RelativeJoint2D_Get_Custom_PropAngularOffset(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float SliderJoint2D_Get_Custom_PropAngle(IntPtr self, out long externalException);
+            public static extern float SliderJoint2D_Get_Custom_PropAngle(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float SliderJoint2D_Get_Custom_PropReferenceAngle(IntPtr self, out long externalException);
+            public static extern float SliderJoint2D_Get_Custom_PropReferenceAngle(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float SliderJoint2D_Get_Custom_PropJointTranslation(IntPtr self, out long externalException);
+            public static extern float SliderJoint2D_Get_Custom_PropJointTranslation(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float SliderJoint2D_Get_Custom_PropJointSpeed(IntPtr self, out long externalException);
+            public static extern float SliderJoint2D_Get_Custom_PropJointSpeed(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float TargetJoint2D_Get_Custom_PropMaxForce(IntPtr self, out long externalException);
+            public static extern float TargetJoint2D_Get_Custom_PropMaxForce(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float TargetJoint2D_Get_Custom_PropDampingRatio(IntPtr self, out long externalException);
+            public static extern float TargetJoint2D_Get_Custom_PropDampingRatio(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float TargetJoint2D_Get_Custom_PropFrequency(IntPtr self, out long externalException);
+            public static extern float TargetJoint2D_Get_Custom_PropFrequency(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float FixedJoint2D_Get_Custom_PropDampingRatio(IntPtr self, out long externalException);
+            public static extern float FixedJoint2D_Get_Custom_PropDampingRatio(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float FixedJoint2D_Get_Custom_PropFrequency(IntPtr self, out long externalException);
+            public static extern float FixedJoint2D_Get_Custom_PropFrequency(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float FixedJoint2D_Get_Custom_PropReferenceAngle(IntPtr self, out long externalException);
+            public static extern float FixedJoint2D_Get_Custom_PropReferenceAngle(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float WheelJoint2D_Get_Custom_PropJointTranslation(IntPtr self, out long externalException);
+            public static extern float WheelJoint2D_Get_Custom_PropJointTranslation(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float WheelJoint2D_Get_Custom_PropJointLinearSpeed(IntPtr self, out long externalException);
+            public static extern float WheelJoint2D_Get_Custom_PropJointLinearSpeed(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float WheelJoint2D_Get_Custom_PropJointSpeed(IntPtr self, out long externalException);
+            public static extern float WheelJoint2D_Get_Custom_PropJointSpeed(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float WheelJoint2D_Get_Custom_PropJointAngle(IntPtr self, out long externalException);
+            public static extern float WheelJoint2D_Get_Custom_PropJointAngle(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float PhysicsMaterial2D_Get_Custom_PropBounciness(IntPtr self, out long externalException);
+            public static extern float PhysicsMaterial2D_Get_Custom_PropBounciness(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float PhysicsMaterial2D_Get_Custom_PropFriction(IntPtr self, out long externalException);
+            public static extern float PhysicsMaterial2D_Get_Custom_PropFriction(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float ConstantForce2D_Get_Custom_PropTorque(IntPtr self, out long externalException);
+            public static extern float ConstantForce2D_Get_Custom_PropTorque(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float AreaEffector2D_Get_Custom_PropForceAngle(IntPtr self, out long externalException);
+            public static extern float AreaEffector2D_Get_Custom_PropForceAngle(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float AreaEffector2D_Get_Custom_PropForceMagnitude(IntPtr self, out long externalException);
+            public static extern float AreaEffector2D_Get_Custom_PropForceMagnitude(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float AreaEffector2D_Get_Custom_PropForceVariation(IntPtr self, out long externalException);
+            public static extern float AreaEffector2D_Get_Custom_PropForceVariation(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float AreaEffector2D_Get_Custom_PropDrag(IntPtr self, out long externalException);
+            public static extern float AreaEffector2D_Get_Custom_PropDrag(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float AreaEffector2D_Get_Custom_PropAngularDrag(IntPtr self, out long externalException);
+            public static extern float AreaEffector2D_Get_Custom_PropAngularDrag(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float BuoyancyEffector2D_Get_Custom_PropSurfaceLevel(IntPtr self, out long externalException);
+            public static extern float BuoyancyEffector2D_Get_Custom_PropSurfaceLevel(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float BuoyancyEffector2D_Get_Custom_PropDensity(IntPtr self, out long externalException);
+            public static extern float BuoyancyEffector2D_Get_Custom_PropDensity(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float BuoyancyEffector2D_Get_Custom_PropLinearDrag(IntPtr self, out long externalException);
+            public static extern float BuoyancyEffector2D_Get_Custom_PropLinearDrag(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float BuoyancyEffector2D_Get_Custom_PropAngularDrag(IntPtr self, out long externalException);
+            public static extern float BuoyancyEffector2D_Get_Custom_PropAngularDrag(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float BuoyancyEffector2D_Get_Custom_PropFlowAngle(IntPtr self, out long externalException);
+            public static extern float BuoyancyEffector2D_Get_Custom_PropFlowAngle(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float BuoyancyEffector2D_Get_Custom_PropFlowMagnitude(IntPtr self, out long externalException);
+            public static extern float BuoyancyEffector2D_Get_Custom_PropFlowMagnitude(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float BuoyancyEffector2D_Get_Custom_PropFlowVariation(IntPtr self, out long externalException);
+            public static extern float BuoyancyEffector2D_Get_Custom_PropFlowVariation(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float PointEffector2D_Get_Custom_PropForceMagnitude(IntPtr self, out long externalException);
+            public static extern float PointEffector2D_Get_Custom_PropForceMagnitude(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float PointEffector2D_Get_Custom_PropForceVariation(IntPtr self, out long externalException);
+            public static extern float PointEffector2D_Get_Custom_PropForceVariation(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float PointEffector2D_Get_Custom_PropDistanceScale(IntPtr self, out long externalException);
+            public static extern float PointEffector2D_Get_Custom_PropDistanceScale(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float PointEffector2D_Get_Custom_PropDrag(IntPtr self, out long externalException);
+            public static extern float PointEffector2D_Get_Custom_PropDrag(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float PointEffector2D_Get_Custom_PropAngularDrag(IntPtr self, out long externalException);
+            public static extern float PointEffector2D_Get_Custom_PropAngularDrag(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float PlatformEffector2D_Get_Custom_PropSurfaceArc(IntPtr self, out long externalException);
+            public static extern float PlatformEffector2D_Get_Custom_PropSurfaceArc(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float PlatformEffector2D_Get_Custom_PropSideArc(IntPtr self, out long externalException);
+            public static extern float PlatformEffector2D_Get_Custom_PropSideArc(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
-            public static extern float PlatformEffector2D_Get_Custom_PropRotationalOffset(IntPtr self, out long externalException);
+            public static extern float PlatformEffector2D_Get_Custom_PropRotationalOffset(IntPtr self, out long exceptionGCHandle);
 
             [DllImport(EngineLibrary)]
             public static extern void CharacterController_Set_Custom_PropSkinWidth(IntPtr self, float paramValue, out long exceptionGCHandle);
